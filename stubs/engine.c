@@ -5,8 +5,8 @@
  * zero). Member is the property a getter and setter share, else what follows _CUSTOM_ in the
  * entry's name. A zero object pointer or handle is refused as the engine does: a
  * NullReferenceException naming the entry is retained through the callback that engine_start
- * registers, and its id goes to the caller's out slot. Values the bridge only reads come from engine_write; values it only
- * writes can be read back with engine_read.
+ * registers, and its id goes to the caller's out slot. Values the bridge only reads come from
+ * engine_write; values it only writes can be read back with engine_read.
  */
 #include <pthread.h>
 #include <stdint.h>
@@ -184,7 +184,7 @@ EXPORT int32_t Microphone_CUSTOM_IsRecording(const uint16_t *deviceName, int64_t
     return load_flag(NULL, key);
 }
 
-/* One line per bridge entry, in the order of the bridge's files. */
+/* One line per bridge entry, or per getter and setter pair, in the order of the bridge's files. */
 SET_BUFFER(ParticleSystemForceField, vectorFieldSpeed, CURVE)
 BUFFER(ParticleSystemForceField, vectorFieldAttraction, CURVE)
 BUFFER(Rigidbody, velocity, VECTOR)
