@@ -11,33 +11,33 @@ namespace UnityEngineProxy {
         /// Writes the hinge motor to the native joint. paramValue must point to a value in the
         /// layout the native side expects and must stay valid until this call returns. This method
         /// only passes the pointer along and never reads or copies it. Every method in this file
-        /// follows the same three steps: get the handle, call native code, then turn a nonzero num
-        /// into a thrown exception.
+        /// follows the same three steps: get the handle, call native code, then turn a nonzero
+        /// exception handle into a thrown exception.
         /// </summary>
         public static void HingeJoint_CUSTOM_set_motor_Injected(object self, IntPtr paramValue)
         {
-            // num is the only error channel from the native call. Zero means success. Any other
-            // value is a handle to an exception that the bridge retains until it is freed below.
-            // It is a 64-bit long rather than an IntPtr, and as an out argument the native call
-            // must assign it.
-            long num;
+            // The exception handle is the only error channel from the native call. Zero means
+            // success. Any other value is a handle to an exception that the bridge retains until it
+            // is freed below. It is a 64-bit long rather than an IntPtr, and as an out argument the
+            // native call must assign it.
+            long exception;
             // A null self is turned into a zero handle rather than failing here, so the null case
-            // still reaches the native side. Any error for it comes back through num like every
-            // other failure. A non-null self that is not a UnityEngine.Object throws
-            // InvalidCastException here, before the native call. The handle is read from
+            // still reaches the native side. Any error for it comes back through the exception
+            // handle like every other failure. A non-null self that is not a UnityEngine.Object
+            // throws InvalidCastException here, before the native call. The handle is read from
             // m_CachedPtr on every call and is never kept between calls.
-            InternalCalls.PInvokeCalls.HingeJoint_CUSTOM_set_motor_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            // Only a nonzero num counts as failure. On zero, the method returns without checking
-            // anything else.
-            if (num != 0L)
+            InternalCalls.PInvokeCalls.HingeJoint_CUSTOM_set_motor_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            // Only a nonzero exception handle counts as failure. On zero, the method returns
+            // without checking anything else.
+            if (exception != 0L)
             {
                 // The handle has to be resolved to the exception before it is freed, because once
                 // FreeRetainedGCHandledObject runs, the handle no longer leads to the object.
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
                 // The handle is released before the throw because nothing in this method runs
                 // after it. Without this step, the bridge keeps one exception alive for every
                 // failed call.
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 // The native failure reaches callers as an ordinary managed exception raised from
                 // this method, and its managed stack trace starts at this throw.
                 throw ex;
@@ -51,12 +51,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void HingeJoint_CUSTOM_get_limits_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.HingeJoint_CUSTOM_get_limits_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.HingeJoint_CUSTOM_get_limits_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -67,12 +67,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void HingeJoint_CUSTOM_set_limits_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.HingeJoint_CUSTOM_set_limits_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.HingeJoint_CUSTOM_set_limits_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -83,12 +83,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void HingeJoint_CUSTOM_get_spring_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.HingeJoint_CUSTOM_get_spring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.HingeJoint_CUSTOM_get_spring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -98,12 +98,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void HingeJoint_CUSTOM_set_spring_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.HingeJoint_CUSTOM_set_spring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.HingeJoint_CUSTOM_set_spring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -114,12 +114,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_get_swingAxis_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_swingAxis_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_swingAxis_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -130,12 +130,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_set_swingAxis_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_swingAxis_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_swingAxis_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -146,12 +146,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_get_twistLimitSpring_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_twistLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_twistLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -162,12 +162,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_set_twistLimitSpring_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_twistLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_twistLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -177,12 +177,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_get_swingLimitSpring_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_swingLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_swingLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -193,12 +193,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_set_swingLimitSpring_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_swingLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_swingLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -208,27 +208,28 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_get_lowTwistLimit_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_lowTwistLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_lowTwistLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
 
         /// <summary>
-        /// Writes the low twist limit from paramValue. Only a nonzero num makes this method throw.
+        /// Writes the low twist limit from paramValue. Only a nonzero exception handle makes this
+        /// method throw.
         /// </summary>
         public static void CharacterJoint_CUSTOM_set_lowTwistLimit_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_lowTwistLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_lowTwistLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -238,12 +239,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_get_highTwistLimit_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_highTwistLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_highTwistLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -253,12 +254,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_set_highTwistLimit_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_highTwistLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_highTwistLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -269,12 +270,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_get_swing1Limit_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_swing1Limit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_swing1Limit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -284,12 +285,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_set_swing1Limit_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_swing1Limit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_swing1Limit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -299,12 +300,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_get_swing2Limit_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_swing2Limit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_get_swing2Limit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -314,12 +315,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void CharacterJoint_CUSTOM_set_swing2Limit_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_swing2Limit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.CharacterJoint_CUSTOM_set_swing2Limit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -329,12 +330,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_secondaryAxis_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_secondaryAxis_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_secondaryAxis_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -345,12 +346,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_secondaryAxis_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_secondaryAxis_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_secondaryAxis_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -361,12 +362,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_linearLimitSpring_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_linearLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_linearLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -376,12 +377,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_linearLimitSpring_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_linearLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_linearLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -391,12 +392,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_angularXLimitSpring_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularXLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularXLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -407,12 +408,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_angularXLimitSpring_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularXLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularXLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -423,28 +424,28 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_angularYZLimitSpring_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularYZLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularYZLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
 
         /// <summary>
-        /// Writes the angular YZ limit spring from paramValue. Only a nonzero num makes this method
-        /// throw.
+        /// Writes the angular YZ limit spring from paramValue. Only a nonzero exception handle
+        /// makes this method throw.
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_angularYZLimitSpring_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularYZLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularYZLimitSpring_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -454,12 +455,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_linearLimit_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_linearLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_linearLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -470,12 +471,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_linearLimit_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_linearLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_linearLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -486,12 +487,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_lowAngularXLimit_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_lowAngularXLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_lowAngularXLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -502,12 +503,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_lowAngularXLimit_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_lowAngularXLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_lowAngularXLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -517,12 +518,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_highAngularXLimit_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_highAngularXLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_highAngularXLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -533,12 +534,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_highAngularXLimit_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_highAngularXLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_highAngularXLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -548,12 +549,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_angularYLimit_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularYLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularYLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -563,12 +564,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_angularYLimit_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularYLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularYLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -578,12 +579,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_angularZLimit_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularZLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularZLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -594,12 +595,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_angularZLimit_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularZLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_angularZLimit_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -610,12 +611,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_targetPosition_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetPosition_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetPosition_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -625,12 +626,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_targetPosition_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetPosition_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetPosition_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -640,27 +641,28 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_targetVelocity_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetVelocity_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetVelocity_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
 
         /// <summary>
-        /// Writes the target velocity from paramValue. Only a nonzero num makes this method throw.
+        /// Writes the target velocity from paramValue. Only a nonzero exception handle makes this
+        /// method throw.
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_targetVelocity_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetVelocity_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetVelocity_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -670,12 +672,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_xDrive_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_xDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_xDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -685,12 +687,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_xDrive_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_xDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_xDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -700,12 +702,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_yDrive_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_yDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_yDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -715,12 +717,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_yDrive_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_yDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_yDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -731,12 +733,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_zDrive_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_zDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_zDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -746,12 +748,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_zDrive_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_zDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_zDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -761,12 +763,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_targetRotation_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetRotation_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetRotation_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -777,12 +779,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_targetRotation_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetRotation_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetRotation_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -793,12 +795,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_targetAngularVelocity_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetAngularVelocity_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_targetAngularVelocity_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -809,12 +811,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_set_targetAngularVelocity_Injected(object self, IntPtr paramValue)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetAngularVelocity_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_set_targetAngularVelocity_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
@@ -825,12 +827,12 @@ namespace UnityEngineProxy {
         /// </summary>
         public static void ConfigurableJoint_CUSTOM_get_angularXDrive_Injected(object self, IntPtr ret)
         {
-            long num;
-            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularXDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out num);
-            if (num != 0L)
+            long exception;
+            InternalCalls.PInvokeCalls.ConfigurableJoint_CUSTOM_get_angularXDrive_Injected(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, ret, out exception);
+            if (exception != 0L)
             {
-                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(num);
-                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(num);
+                Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
+                WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exception);
                 throw ex;
             }
         }
