@@ -29,14 +29,14 @@ namespace UnityEngineProxy
                     // so the exception is held by a managed reference by the time its handle is
                     // freed. Reversing these two lines would mean resolving a handle that has
                     // already been given up.
-                    System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                    System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                     // Each native exception handle is freed exactly once, here, just before the
                     // throw. Skipping this would leave the retained exception alive for the rest
                     // of the run.
                     GCHandledObjects.FreeRetainedGCHandledObject(exception);
                     // When the native side reported an exception, the boolean it returned is
                     // discarded and never reaches the caller.
-                    throw ____exception;
+                    throw ex;
                 }
                 // Reached only when no exception handle came back.
                 return __result;
@@ -60,9 +60,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.MovieTexture_Get_Custom_PropLoop((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -76,9 +76,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.MovieTexture_Get_Custom_PropIsPlaying((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -91,9 +91,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.MovieTexture_Get_Custom_PropIsReadyToPlay((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -107,9 +107,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropIsPlaying((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -122,9 +122,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropVideoVerticallyMirrored((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -138,9 +138,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropDidUpdateThisFrame((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -153,9 +153,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropIsDepth((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -171,9 +171,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.AudioPlayableOutput_CUSTOM_InternalGetEvaluateOnSeek(output, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -187,9 +187,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.AudioClipPlayable_CUSTOM_GetLoopedInternal(hdl, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -203,9 +203,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.AudioClipPlayable_CUSTOM_GetIsChannelPlayingInternal(hdl, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -219,9 +219,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.AudioClipPlayable_CUSTOM_ValidateType(hdl, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -235,9 +235,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.PlayableDirector_CUSTOM_GetPlayOnAwake((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -251,9 +251,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.LocalizationAsset_Get_Custom_PropIsEditorAsset((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -268,9 +268,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.PhysicsScene2D_CUSTOM_IsValid_Internal_Injected(physicsScene, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -283,9 +283,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.PhysicsScene2D_CUSTOM_IsEmpty_Internal_Injected(physicsScene, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -300,9 +300,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseAutoMass((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -315,9 +315,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseFullKinematicContacts((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -331,9 +331,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropFixedAngle((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -346,9 +346,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropFreezeRotation((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -362,9 +362,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Rigidbody2D_CUSTOM_IsSleeping((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -378,9 +378,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Rigidbody2D_CUSTOM_IsAwake((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -393,9 +393,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropSimulated((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -408,9 +408,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Collider2D_Get_Custom_PropIsTrigger((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -423,9 +423,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Collider2D_Get_Custom_PropUsedByEffector((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -438,9 +438,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Collider2D_Get_Custom_PropUsedByComposite((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -454,9 +454,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Collider2D_Get_Custom_PropCompositeCapable((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -470,9 +470,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.BoxCollider2D_Get_Custom_PropAutoTiling((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -485,9 +485,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.PolygonCollider2D_Get_Custom_PropAutoTiling((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -500,9 +500,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Joint2D_Get_Custom_PropEnableCollision((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -515,9 +515,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.AnchoredJoint2D_Get_Custom_PropAutoConfigureConnectedAnchor((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -531,9 +531,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.SpringJoint2D_Get_Custom_PropAutoConfigureDistance((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -546,9 +546,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.DistanceJoint2D_Get_Custom_PropAutoConfigureDistance((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -561,9 +561,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.DistanceJoint2D_Get_Custom_PropMaxDistanceOnly((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -577,9 +577,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.HingeJoint2D_Get_Custom_PropUseMotor((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -592,9 +592,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.HingeJoint2D_Get_Custom_PropUseLimits((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -607,9 +607,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropAutoConfigureOffset((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -622,9 +622,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.SliderJoint2D_Get_Custom_PropAutoConfigureAngle((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -637,9 +637,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.SliderJoint2D_Get_Custom_PropUseMotor((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -652,9 +652,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.SliderJoint2D_Get_Custom_PropUseLimits((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -667,9 +667,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.TargetJoint2D_Get_Custom_PropAutoConfigureTarget((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -682,9 +682,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.WheelJoint2D_Get_Custom_PropUseMotor((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -697,9 +697,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Effector2D_Get_Custom_PropUseColliderMask((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -712,9 +712,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Effector2D_Get_Custom_PropRequiresCollider((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -728,9 +728,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Effector2D_Get_Custom_PropDesignedForTrigger((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -743,9 +743,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.Effector2D_Get_Custom_PropDesignedForNonTrigger((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -758,9 +758,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.AreaEffector2D_Get_Custom_PropUseGlobalAngle((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -773,9 +773,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseOneWay((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -788,9 +788,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseOneWayGrouping((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -803,9 +803,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseSideFriction((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -818,9 +818,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseSideBounce((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -833,9 +833,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropUseContactForce((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -848,9 +848,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropUseFriction((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }
@@ -864,9 +864,9 @@ namespace UnityEngineProxy
             bool __result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropUseBounce((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
-                System.Exception ____exception = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+                System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
                 GCHandledObjects.FreeRetainedGCHandledObject(exception);
-                throw ____exception;
+                throw ex;
             }
             return __result;
         }

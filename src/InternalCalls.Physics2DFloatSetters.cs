@@ -22,13 +22,13 @@ namespace UnityEngineProxy {
       if(exception != 0L) {
         // The exception must be fetched from the handle before the handle is released, because the
         // release drops the retention this handle holds.
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         // The release has to come before the throw, since nothing after the throw in this block
         // runs. Moving it later would leave the handle retained on every failure.
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
         // Throwing the existing object keeps its type and message, but its stack trace starts from
         // this method rather than from where the native side produced it.
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -40,18 +40,18 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.Rigidbody2D_Set_Custom_PropDrag((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void Rigidbody2D_Set_Custom_PropAngularDrag(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.Rigidbody2D_Set_Custom_PropAngularDrag((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -63,9 +63,9 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.Rigidbody2D_Set_Custom_PropGravityScale((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -77,9 +77,9 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.Collider2D_Set_Custom_PropDensity((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -90,9 +90,9 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.CircleCollider2D_Set_Custom_PropRadius((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -104,18 +104,18 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.EdgeCollider2D_Set_Custom_PropEdgeRadius((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void BoxCollider2D_Set_Custom_PropEdgeRadius(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.BoxCollider2D_Set_Custom_PropEdgeRadius((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -125,18 +125,18 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.CompositeCollider2D_Set_Custom_PropVertexDistance((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void CompositeCollider2D_Set_Custom_PropEdgeRadius(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.CompositeCollider2D_Set_Custom_PropEdgeRadius((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -147,18 +147,18 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.Joint2D_Set_Custom_PropBreakForce((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void Joint2D_Set_Custom_PropBreakTorque(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.Joint2D_Set_Custom_PropBreakTorque((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -169,9 +169,9 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.SpringJoint2D_Set_Custom_PropDistance((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -183,27 +183,27 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.SpringJoint2D_Set_Custom_PropDampingRatio((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void SpringJoint2D_Set_Custom_PropFrequency(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.SpringJoint2D_Set_Custom_PropFrequency((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void DistanceJoint2D_Set_Custom_PropDistance(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.DistanceJoint2D_Set_Custom_PropDistance((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -214,36 +214,36 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.FrictionJoint2D_Set_Custom_PropMaxForce((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void FrictionJoint2D_Set_Custom_PropMaxTorque(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.FrictionJoint2D_Set_Custom_PropMaxTorque((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void RelativeJoint2D_Set_Custom_PropMaxForce(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.RelativeJoint2D_Set_Custom_PropMaxForce((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void RelativeJoint2D_Set_Custom_PropMaxTorque(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.RelativeJoint2D_Set_Custom_PropMaxTorque((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -254,18 +254,18 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.RelativeJoint2D_Set_Custom_PropCorrectionScale((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void RelativeJoint2D_Set_Custom_PropAngularOffset(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.RelativeJoint2D_Set_Custom_PropAngularOffset((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -275,54 +275,54 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.SliderJoint2D_Set_Custom_PropAngle((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void TargetJoint2D_Set_Custom_PropMaxForce(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.TargetJoint2D_Set_Custom_PropMaxForce((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void TargetJoint2D_Set_Custom_PropDampingRatio(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.TargetJoint2D_Set_Custom_PropDampingRatio((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void TargetJoint2D_Set_Custom_PropFrequency(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.TargetJoint2D_Set_Custom_PropFrequency((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void FixedJoint2D_Set_Custom_PropDampingRatio(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.FixedJoint2D_Set_Custom_PropDampingRatio((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void FixedJoint2D_Set_Custom_PropFrequency(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.FixedJoint2D_Set_Custom_PropFrequency((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -333,9 +333,9 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.AreaEffector2D_Set_Custom_PropForceAngle((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -346,36 +346,36 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.AreaEffector2D_Set_Custom_PropForceMagnitude((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void AreaEffector2D_Set_Custom_PropForceVariation(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.AreaEffector2D_Set_Custom_PropForceVariation((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void AreaEffector2D_Set_Custom_PropDrag(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.AreaEffector2D_Set_Custom_PropDrag((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void AreaEffector2D_Set_Custom_PropAngularDrag(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.AreaEffector2D_Set_Custom_PropAngularDrag((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -385,18 +385,18 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropSurfaceLevel((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void BuoyancyEffector2D_Set_Custom_PropDensity(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropDensity((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -407,63 +407,63 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropLinearDrag((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void BuoyancyEffector2D_Set_Custom_PropAngularDrag(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropAngularDrag((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void BuoyancyEffector2D_Set_Custom_PropFlowAngle(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropFlowAngle((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void BuoyancyEffector2D_Set_Custom_PropFlowMagnitude(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropFlowMagnitude((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void BuoyancyEffector2D_Set_Custom_PropFlowVariation(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropFlowVariation((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void PointEffector2D_Set_Custom_PropForceMagnitude(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.PointEffector2D_Set_Custom_PropForceMagnitude((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void PointEffector2D_Set_Custom_PropForceVariation(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.PointEffector2D_Set_Custom_PropForceVariation((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -473,27 +473,27 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.PointEffector2D_Set_Custom_PropDistanceScale((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void PointEffector2D_Set_Custom_PropDrag(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.PointEffector2D_Set_Custom_PropDrag((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void PointEffector2D_Set_Custom_PropAngularDrag(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.PointEffector2D_Set_Custom_PropAngularDrag((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -504,27 +504,27 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.PlatformEffector2D_Set_Custom_PropSurfaceArc((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void PlatformEffector2D_Set_Custom_PropSideArc(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.PlatformEffector2D_Set_Custom_PropSideArc((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void PlatformEffector2D_Set_Custom_PropRotationalOffset(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.PlatformEffector2D_Set_Custom_PropRotationalOffset((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -535,27 +535,27 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.SurfaceEffector2D_Set_Custom_PropSpeed((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void SurfaceEffector2D_Set_Custom_PropSpeedVariation(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.SurfaceEffector2D_Set_Custom_PropSpeedVariation((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     public static void SurfaceEffector2D_Set_Custom_PropForceScale(object self, float paramValue) {
       long exception = 0L;
       PInvokeCalls.SurfaceEffector2D_Set_Custom_PropForceScale((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -565,9 +565,9 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.ConstantForce2D_Set_Custom_PropTorque((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -578,9 +578,9 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.PhysicsMaterial2D_Set_Custom_PropBounciness((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
     /// <summary>
@@ -591,9 +591,9 @@ namespace UnityEngineProxy {
       long exception = 0L;
       PInvokeCalls.PhysicsMaterial2D_Set_Custom_PropFriction((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), paramValue, out exception);
       if(exception != 0L) {
-        System.Exception ___ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
+        System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
         GCHandledObjects.FreeRetainedGCHandledObject(exception);
-        throw ___ex;
+        throw ex;
       }
     }
   }
