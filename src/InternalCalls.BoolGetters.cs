@@ -52,12 +52,12 @@ namespace UnityEngineProxy
             // This uses the same out-parameter protocol as every call here: zero for success,
             // otherwise an exception handle that must be freed once.
             long exception = 0;
-            // The cast to object makes this a plain reference check that bypasses Unity's
+            // self is typed object, so this is a plain reference check that bypasses Unity's
             // overloaded equality. A destroyed object that is still referenced therefore passes
             // its stale cached pointer, and only a true null becomes IntPtr.Zero. What the native
             // side does with a zero pointer is decided there, and any error it raises comes back
             // through the exception handle.
-            bool __result = PInvokeCalls.MovieTexture_Get_Custom_PropLoop((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.MovieTexture_Get_Custom_PropLoop(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -73,7 +73,7 @@ namespace UnityEngineProxy
         public static bool MovieTexture_Get_Custom_PropIsPlaying(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.MovieTexture_Get_Custom_PropIsPlaying((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.MovieTexture_Get_Custom_PropIsPlaying(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -88,7 +88,7 @@ namespace UnityEngineProxy
         public static bool MovieTexture_Get_Custom_PropIsReadyToPlay(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.MovieTexture_Get_Custom_PropIsReadyToPlay((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.MovieTexture_Get_Custom_PropIsReadyToPlay(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -104,7 +104,7 @@ namespace UnityEngineProxy
         public static bool WebCamTexture_Get_Custom_PropIsPlaying(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropIsPlaying((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropIsPlaying(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -119,7 +119,7 @@ namespace UnityEngineProxy
         public static bool WebCamTexture_Get_Custom_PropVideoVerticallyMirrored(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropVideoVerticallyMirrored((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropVideoVerticallyMirrored(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -135,7 +135,7 @@ namespace UnityEngineProxy
         public static bool WebCamTexture_Get_Custom_PropDidUpdateThisFrame(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropDidUpdateThisFrame((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropDidUpdateThisFrame(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -150,7 +150,7 @@ namespace UnityEngineProxy
         public static bool WebCamTexture_Get_Custom_PropIsDepth(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropIsDepth((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.WebCamTexture_Get_Custom_PropIsDepth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -232,7 +232,7 @@ namespace UnityEngineProxy
         public static bool PlayableDirector_CUSTOM_GetPlayOnAwake(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.PlayableDirector_CUSTOM_GetPlayOnAwake((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.PlayableDirector_CUSTOM_GetPlayOnAwake(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -248,7 +248,7 @@ namespace UnityEngineProxy
         public static bool LocalizationAsset_Get_Custom_PropIsEditorAsset(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.LocalizationAsset_Get_Custom_PropIsEditorAsset((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.LocalizationAsset_Get_Custom_PropIsEditorAsset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -297,7 +297,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_Get_Custom_PropUseAutoMass(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseAutoMass((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseAutoMass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -312,7 +312,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_Get_Custom_PropUseFullKinematicContacts(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseFullKinematicContacts((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropUseFullKinematicContacts(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -328,7 +328,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_Get_Custom_PropFixedAngle(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropFixedAngle((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropFixedAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -343,7 +343,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_Get_Custom_PropFreezeRotation(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropFreezeRotation((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropFreezeRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -359,7 +359,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_CUSTOM_IsSleeping(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Rigidbody2D_CUSTOM_IsSleeping((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Rigidbody2D_CUSTOM_IsSleeping(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -375,7 +375,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_CUSTOM_IsAwake(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Rigidbody2D_CUSTOM_IsAwake((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Rigidbody2D_CUSTOM_IsAwake(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -390,7 +390,7 @@ namespace UnityEngineProxy
         public static bool Rigidbody2D_Get_Custom_PropSimulated(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropSimulated((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Rigidbody2D_Get_Custom_PropSimulated(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -405,7 +405,7 @@ namespace UnityEngineProxy
         public static bool Collider2D_Get_Custom_PropIsTrigger(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Collider2D_Get_Custom_PropIsTrigger((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Collider2D_Get_Custom_PropIsTrigger(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -420,7 +420,7 @@ namespace UnityEngineProxy
         public static bool Collider2D_Get_Custom_PropUsedByEffector(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Collider2D_Get_Custom_PropUsedByEffector((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Collider2D_Get_Custom_PropUsedByEffector(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -435,7 +435,7 @@ namespace UnityEngineProxy
         public static bool Collider2D_Get_Custom_PropUsedByComposite(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Collider2D_Get_Custom_PropUsedByComposite((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Collider2D_Get_Custom_PropUsedByComposite(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -451,7 +451,7 @@ namespace UnityEngineProxy
         public static bool Collider2D_Get_Custom_PropCompositeCapable(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Collider2D_Get_Custom_PropCompositeCapable((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Collider2D_Get_Custom_PropCompositeCapable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -467,7 +467,7 @@ namespace UnityEngineProxy
         public static bool BoxCollider2D_Get_Custom_PropAutoTiling(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.BoxCollider2D_Get_Custom_PropAutoTiling((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.BoxCollider2D_Get_Custom_PropAutoTiling(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -482,7 +482,7 @@ namespace UnityEngineProxy
         public static bool PolygonCollider2D_Get_Custom_PropAutoTiling(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.PolygonCollider2D_Get_Custom_PropAutoTiling((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.PolygonCollider2D_Get_Custom_PropAutoTiling(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -497,7 +497,7 @@ namespace UnityEngineProxy
         public static bool Joint2D_Get_Custom_PropEnableCollision(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Joint2D_Get_Custom_PropEnableCollision((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Joint2D_Get_Custom_PropEnableCollision(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -512,7 +512,7 @@ namespace UnityEngineProxy
         public static bool AnchoredJoint2D_Get_Custom_PropAutoConfigureConnectedAnchor(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.AnchoredJoint2D_Get_Custom_PropAutoConfigureConnectedAnchor((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.AnchoredJoint2D_Get_Custom_PropAutoConfigureConnectedAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -528,7 +528,7 @@ namespace UnityEngineProxy
         public static bool SpringJoint2D_Get_Custom_PropAutoConfigureDistance(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.SpringJoint2D_Get_Custom_PropAutoConfigureDistance((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.SpringJoint2D_Get_Custom_PropAutoConfigureDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -543,7 +543,7 @@ namespace UnityEngineProxy
         public static bool DistanceJoint2D_Get_Custom_PropAutoConfigureDistance(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.DistanceJoint2D_Get_Custom_PropAutoConfigureDistance((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.DistanceJoint2D_Get_Custom_PropAutoConfigureDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -558,7 +558,7 @@ namespace UnityEngineProxy
         public static bool DistanceJoint2D_Get_Custom_PropMaxDistanceOnly(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.DistanceJoint2D_Get_Custom_PropMaxDistanceOnly((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.DistanceJoint2D_Get_Custom_PropMaxDistanceOnly(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -574,7 +574,7 @@ namespace UnityEngineProxy
         public static bool HingeJoint2D_Get_Custom_PropUseMotor(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.HingeJoint2D_Get_Custom_PropUseMotor((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.HingeJoint2D_Get_Custom_PropUseMotor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -589,7 +589,7 @@ namespace UnityEngineProxy
         public static bool HingeJoint2D_Get_Custom_PropUseLimits(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.HingeJoint2D_Get_Custom_PropUseLimits((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.HingeJoint2D_Get_Custom_PropUseLimits(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -604,7 +604,7 @@ namespace UnityEngineProxy
         public static bool RelativeJoint2D_Get_Custom_PropAutoConfigureOffset(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropAutoConfigureOffset((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.RelativeJoint2D_Get_Custom_PropAutoConfigureOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -619,7 +619,7 @@ namespace UnityEngineProxy
         public static bool SliderJoint2D_Get_Custom_PropAutoConfigureAngle(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.SliderJoint2D_Get_Custom_PropAutoConfigureAngle((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.SliderJoint2D_Get_Custom_PropAutoConfigureAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -634,7 +634,7 @@ namespace UnityEngineProxy
         public static bool SliderJoint2D_Get_Custom_PropUseMotor(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.SliderJoint2D_Get_Custom_PropUseMotor((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.SliderJoint2D_Get_Custom_PropUseMotor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -649,7 +649,7 @@ namespace UnityEngineProxy
         public static bool SliderJoint2D_Get_Custom_PropUseLimits(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.SliderJoint2D_Get_Custom_PropUseLimits((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.SliderJoint2D_Get_Custom_PropUseLimits(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -664,7 +664,7 @@ namespace UnityEngineProxy
         public static bool TargetJoint2D_Get_Custom_PropAutoConfigureTarget(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.TargetJoint2D_Get_Custom_PropAutoConfigureTarget((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.TargetJoint2D_Get_Custom_PropAutoConfigureTarget(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -679,7 +679,7 @@ namespace UnityEngineProxy
         public static bool WheelJoint2D_Get_Custom_PropUseMotor(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.WheelJoint2D_Get_Custom_PropUseMotor((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.WheelJoint2D_Get_Custom_PropUseMotor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -694,7 +694,7 @@ namespace UnityEngineProxy
         public static bool Effector2D_Get_Custom_PropUseColliderMask(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Effector2D_Get_Custom_PropUseColliderMask((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Effector2D_Get_Custom_PropUseColliderMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -709,7 +709,7 @@ namespace UnityEngineProxy
         public static bool Effector2D_Get_Custom_PropRequiresCollider(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Effector2D_Get_Custom_PropRequiresCollider((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Effector2D_Get_Custom_PropRequiresCollider(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -725,7 +725,7 @@ namespace UnityEngineProxy
         public static bool Effector2D_Get_Custom_PropDesignedForTrigger(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Effector2D_Get_Custom_PropDesignedForTrigger((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Effector2D_Get_Custom_PropDesignedForTrigger(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -740,7 +740,7 @@ namespace UnityEngineProxy
         public static bool Effector2D_Get_Custom_PropDesignedForNonTrigger(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.Effector2D_Get_Custom_PropDesignedForNonTrigger((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.Effector2D_Get_Custom_PropDesignedForNonTrigger(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -755,7 +755,7 @@ namespace UnityEngineProxy
         public static bool AreaEffector2D_Get_Custom_PropUseGlobalAngle(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.AreaEffector2D_Get_Custom_PropUseGlobalAngle((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.AreaEffector2D_Get_Custom_PropUseGlobalAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -770,7 +770,7 @@ namespace UnityEngineProxy
         public static bool PlatformEffector2D_Get_Custom_PropUseOneWay(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseOneWay((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseOneWay(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -785,7 +785,7 @@ namespace UnityEngineProxy
         public static bool PlatformEffector2D_Get_Custom_PropUseOneWayGrouping(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseOneWayGrouping((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseOneWayGrouping(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -800,7 +800,7 @@ namespace UnityEngineProxy
         public static bool PlatformEffector2D_Get_Custom_PropUseSideFriction(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseSideFriction((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseSideFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -815,7 +815,7 @@ namespace UnityEngineProxy
         public static bool PlatformEffector2D_Get_Custom_PropUseSideBounce(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseSideBounce((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.PlatformEffector2D_Get_Custom_PropUseSideBounce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -830,7 +830,7 @@ namespace UnityEngineProxy
         public static bool SurfaceEffector2D_Get_Custom_PropUseContactForce(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropUseContactForce((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropUseContactForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -845,7 +845,7 @@ namespace UnityEngineProxy
         public static bool SurfaceEffector2D_Get_Custom_PropUseFriction(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropUseFriction((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropUseFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
@@ -861,7 +861,7 @@ namespace UnityEngineProxy
         public static bool SurfaceEffector2D_Get_Custom_PropUseBounce(object self)
         {
             long exception = 0;
-            bool __result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropUseBounce((object)self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
+            bool __result = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropUseBounce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 System.Exception ex = (System.Exception)GCHandledObjects.GCHandleToObject(exception);
